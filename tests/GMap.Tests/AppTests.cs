@@ -16,7 +16,7 @@ namespace GMap.Tests
 	// ----------------------------------------------------------------------
 
 	/// <summary>
-	/// The app's jobs, each from a launch through the Android stand-in with a data folder of its own.
+	/// What the app does, each from a launch through the Android stand-in with a data folder of its own.
 	/// </summary>
 	public class AppTests : IDisposable
 	{
